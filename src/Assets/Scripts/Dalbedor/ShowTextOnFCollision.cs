@@ -1,0 +1,46 @@
+using System.Collections;
+using UnityEngine;
+
+public class ShowTextOnFCollision : MonoBehaviour
+{
+    public GameObject textObject;
+    public GameObject showF;
+    private float delay = 5.0f;
+    private bool Fcheck;
+
+    private void OnTriggerStay(Collider other)
+    {
+        if (!Fcheck)
+        {
+            showF.SetActive(true);
+        }
+
+        if (Input.GetButtonDown("Fire1"))
+        {
+            showF.SetActive(false);
+            textObject.SetActive(true);
+            Fcheck = true;
+            StartCoroutine(DestroyText());
+        }
+
+        if (Input.GetKeyDown("f"))
+        {
+            showF.SetActive(false);
+            textObject.SetActive(true);
+            Fcheck = true;
+            StartCoroutine(DestroyText());
+        }
+    }
+
+    private void OnTriggerExit(Collider other)
+    {
+        showF.SetActive(false);
+    }
+
+    private IEnumerator DestroyText()
+    {
+        yield return new WaitForSeconds(5);
+        textObject.SetActive(false);
+        Fcheck = false;
+    }
+}
