@@ -39,7 +39,7 @@ public class ShowTextOnFCollision : MonoBehaviour
 
     private IEnumerator DestroyText()
     {
-        yield return new WaitForSeconds(5);
+        yield return new WaitForSeconds(delay);
         textObject.SetActive(false);
         Fcheck = false;
     }
