@@ -20,7 +20,7 @@ public class ShowTextOnFCollision : MonoBehaviour
             showF.SetActive(false);
             textObject.SetActive(true);
             Fcheck = true;
-            StartCoroutine(DestroyText());
+            StartCoroutine(HideText());
         }
 
         if (Input.GetKeyDown("f"))
@@ -28,7 +28,7 @@ public class ShowTextOnFCollision : MonoBehaviour
             showF.SetActive(false);
             textObject.SetActive(true);
             Fcheck = true;
-            StartCoroutine(DestroyText());
+            StartCoroutine(HideText());
         }
     }
 
@@ -37,7 +37,7 @@ public class ShowTextOnFCollision : MonoBehaviour
         showF.SetActive(false);
     }
 
-    private IEnumerator DestroyText()
+    private IEnumerator HideText()
     {
         yield return new WaitForSeconds(delay);
         textObject.SetActive(false);
